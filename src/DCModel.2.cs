@@ -1,0 +1,463 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+
+namespace CatchYourDream
+{
+    /// <summary>
+    /// Entries are binary-serialized; each enum field has a string twin so a saved entry keeps its
+    /// values by name rather than by number when enum members are reordered.
+    /// </summary>
+    [Serializable]
+    public class Traum
+    {
+        //Enums
+        public TraumTyp traumTyp;
+        private String s_traumTyp;
+        public LuzidTraumForm traumForm;
+        private String s_traumForm;
+        public int bewertung;
+
+        public LHGeraeusche lhGeraeusche;
+        private String s_lhGeraeusche;
+        public LHFarben lhFarben;
+        private String s_lhFarben;
+        public LHVisuelles lhVisuelles;
+        private String s_lhVisuelles;
+        public LHLicht lhLicht;
+        private String s_lhLicht;
+        public LHBeruehrungen lhBeruehrungen;
+        private String s_lhBeruehrungen;
+        public LHGeschmack lhGeschmack;
+        private String s_lhGeschmack;
+        public LHAussergewoehnliches lhAussergewoehnliches;
+        private String s_lhAussergewoehnliches;
+
+        public Abrufbarkeit abrufbarkeit;
+        private String s_abrufbarkeit;
+
+        public SPAufgewacht spAufgewacht;
+        private String s_spAufgewacht;
+        public SPEingeschlafen spEingeschlafen;
+        private String s_spEingeschlafen;
+        public SPQualitaet spQualitaet;
+        private String s_spQualitaet;
+        public SPAufmerkNachAufwachen spAufmerkNachAufwachen;
+        private String s_spAufmerkNachAufwachen;
+        public SPAufmerksamUeberTag spAufmerksamAmTag;
+        private String s_spAufmerksamAmTag;
+
+
+        //Metadaten
+        public DateTime einschlafZeitpunkt;
+        public DateTime aufwachZeitpunkt;
+        public DateTime traumdatum;
+
+        public bool favorit;
+        public string traumTitel;
+        private string traumText;//traumtext in rtf-formatiertem string
+        public string notizen;//in rtf formatiert
+
+        public List<Entitaet> entitaeten;//ein Traum hat mehrere bekannte/benannte entitäten
+
+        private int wortmenge;
+
+        private bool levelChanged;
+        private int traumlevel;
+
+        /// <summary>
+        /// Starts true so the first read of Wortmenge counts the words of whatever text was set or
+        /// deserialized.
+        /// </summary>
+        private bool traumTextChanged = true;
+        public string TraumText { get { return traumText; } set { traumText = value; traumTextChanged = true; } }
+        /// <summary>
+        /// Counts spaces, not words: "ein kurzer Traum" gives 2. The count is cached until
+        /// TraumText is set again or Update is called.
+        /// </summary>
+        public int Wortmenge 
+        { get {
+            if (traumTextChanged)
+            {
+                // Rtf must hold valid RTF or be empty; the RichTextBox converts it to plain text
+                // for counting.
+                RichTextBox rtb = new RichTextBox();
+                rtb.Rtf = TraumText;
+                wortmenge = rtb.Text.Count(c => c == ' ');
+                traumTextChanged = false;
+            }
+            return wortmenge;
+        } set { } }
+
+        /// <summary>
+        /// Setting plain text replaces the stored RTF with the control's own RTF for that text, so
+        /// any earlier formatting is lost.
+        /// </summary>
+        public string traumTextNonRTF
+        {
+            get
+            { return new RichTextBox() { Rtf = TraumText }.Text; }
+            set { RichTextBox rtb = new RichTextBox(); rtb.Text = value; TraumText = rtb.Rtf; }
+        }
+        public string notizenNonRTF
+        {
+            get
+            { return new RichTextBox() { Rtf = notizen }.Text; }
+            set { }
+        }
+
+        /// <summary>
+        /// Sum of the sense ratings, each 0 to 2 by enum position, so 0 to 14.
+        /// </summary>
+        public int Traumpunkte { get { return (int)lhGeraeusche + (int)lhFarben + (int)lhVisuelles + (int)lhLicht + (int)lhBeruehrungen + (int)lhGeschmack + (int)lhAussergewoehnliches; } set { } }
+        /// <summary>
+        /// Falling-asleep time scores inversely: 0 to 15 minutes (1) gives 4 and 60+ minutes (4)
+        /// gives 1, while NichtGesetzt (0) gives 0. With the four other ratings the total is at
+        /// most 6+4+5+5+5 = 25.
+        /// </summary>
+        public int Schlafpunkte { get { return (int)spAufgewacht + ((int)spEingeschlafen == 0 ? 0 : (5 - (int)spEingeschlafen)) + (int)spQualitaet + (int)spAufmerkNachAufwachen + (int)spAufmerksamAmTag; } set { } }
+        /// <summary>
+        /// Recall is squared, so Komplett (5) gives 25 and Fragmente (1) gives 1.
+        /// </summary>
+        public int Erinnerungspunkte { get { return (int)Math.Pow((double)(int)abrufbarkeit, 2); } set { } }
+        /// <summary>
+        /// Cached until SaveEnums, Update or construction sets levelChanged; changing a rating
+        /// field alone does not refresh it.
+        /// </summary>
+        public int Traumlevel 
+        {
+            get
+            {
+                if (levelChanged)
+                {
+                    // Example: sleep 10, recall 9, senses 4, 240 spaces (+20), Luzid (+20) and
+                    // bewertung 5 (+2) gives 65.
+                    traumlevel = Schlafpunkte + Erinnerungspunkte + Traumpunkte;
+                    traumlevel += Wortmenge / 12;
+                    traumlevel += (int)traumTyp * 10;
+                    // Half the rating, truncated: 5 gives 2 and 7 gives 3.
+                    traumlevel += (int)(bewertung * 0.5);
+                    levelChanged = false;
+                }
+                return traumlevel;
+            }
+        }
+
+
+        public Traum()
+        {
+            traumTyp = TraumTyp.NichtLuzid;
+            traumForm = LuzidTraumForm.NichtGesetzt;
+            bewertung = 5;
+            lhGeraeusche = LHGeraeusche.Keine;
+            lhFarben = LHFarben.Keine;
+            lhVisuelles = LHVisuelles.Keine;
+            lhLicht = LHLicht.Keine;
+            lhBeruehrungen = LHBeruehrungen.Keine;
+            lhGeschmack = LHGeschmack.Keine;
+            lhAussergewoehnliches = LHAussergewoehnliches.Keine;
+            abrufbarkeit = Abrufbarkeit.Traeumen;
+            spAufgewacht = SPAufgewacht.NichtGesetzt;
+            spEingeschlafen = SPEingeschlafen.NichtGesetzt;
+            spQualitaet = SPQualitaet.NichtGesetzt;
+            spAufmerkNachAufwachen = SPAufmerkNachAufwachen.NichtGesetzt;
+            spAufmerksamAmTag = SPAufmerksamUeberTag.NichtGesetzt;
+            // The default night runs from 22:00 the day before to 07:00 today.
+            einschlafZeitpunkt = DateTime.Today.AddDays(-1).Date.Date.Add(DateTime.Parse("22:00").TimeOfDay);
+            aufwachZeitpunkt = DateTime.Today.Date.Date.Add(DateTime.Parse("07:00").TimeOfDay);
+            traumdatum = DateTime.Today;
+            favorit = false;
+
+            entitaeten = new List<Entitaet>();
+
+            traumTitel = "Neuer Traum " + traumdatum.ToShortDateString();
+            TraumText = "";
+            notizen = "";
+            // The setter is empty; Wortmenge is still computed on the first read.
+            Wortmenge = 0;
+            levelChanged = true;
+        }
+        /// <summary>
+        /// Call after deserializing: lists missing from the stored data become empty, and word
+        /// count and level are recomputed on the next read.
+        /// </summary>
+        public void Update()
+        {
+            if (entitaeten == null)
+            {
+                entitaeten = new List<Entitaet>();
+            }
+            traumTextChanged = true;
+            levelChanged = true;
+        }
+
+        public override string ToString()
+        {
+            return traumTitel;
+        }
+
+        /// <summary>
+        /// Copies each enum into its string twin by name; call before serializing. It also marks
+        /// the level for recomputing.
+        /// </summary>
+        public void SaveEnums()
+        {
+            SaveEn<TraumTyp>(traumTyp, ref s_traumTyp);
+            SaveEn<LuzidTraumForm>(traumForm, ref s_traumForm);
+            SaveEn<LHGeraeusche>(lhGeraeusche, ref s_lhGeraeusche);
+            SaveEn<LHFarben>(lhFarben, ref s_lhFarben);
+            SaveEn<LHVisuelles>(lhVisuelles, ref s_lhVisuelles);
+            SaveEn<LHLicht>(lhLicht, ref s_lhLicht);
+            SaveEn<LHBeruehrungen>(lhBeruehrungen, ref s_lhBeruehrungen);
+            SaveEn<LHGeschmack>(lhGeschmack, ref s_lhGeschmack);
+            SaveEn<LHAussergewoehnliches>(lhAussergewoehnliches, ref s_lhAussergewoehnliches);
+            SaveEn<Abrufbarkeit>(abrufbarkeit, ref s_abrufbarkeit);
+            SaveEn<SPAufgewacht>(spAufgewacht, ref s_spAufgewacht);
+            SaveEn<SPEingeschlafen>(spEingeschlafen, ref s_spEingeschlafen);
+            SaveEn<SPQualitaet>(spQualitaet, ref s_spQualitaet);
+            SaveEn<SPAufmerkNachAufwachen>(spAufmerkNachAufwachen, ref s_spAufmerkNachAufwachen);
+            SaveEn<SPAufmerksamUeberTag>(spAufmerksamAmTag, ref s_spAufmerksamAmTag);
+            levelChanged = true;
+        }
+        /// <summary>
+        /// Restores the enums from their names after deserializing. A null or empty name keeps the
+        /// current value, and an unknown name makes Enum.Parse throw.
+        /// </summary>
+        public void LoadEnums()
+        {
+            LoadEn<TraumTyp>(ref traumTyp, s_traumTyp);
+            LoadEn<LuzidTraumForm>(ref traumForm, s_traumForm);
+            LoadEn<LHGeraeusche>(ref lhGeraeusche, s_lhGeraeusche);
+            LoadEn<LHFarben>(ref lhFarben, s_lhFarben);
+            LoadEn<LHVisuelles>(ref lhVisuelles, s_lhVisuelles);
+            LoadEn<LHLicht>(ref lhLicht, s_lhLicht);
+            LoadEn<LHBeruehrungen>(ref lhBeruehrungen, s_lhBeruehrungen);
+            LoadEn<LHGeschmack>(ref lhGeschmack, s_lhGeschmack);
+            LoadEn<LHAussergewoehnliches>(ref lhAussergewoehnliches, s_lhAussergewoehnliches);
+            LoadEn<Abrufbarkeit>(ref abrufbarkeit, s_abrufbarkeit);
+            LoadEn<SPAufgewacht>(ref spAufgewacht, s_spAufgewacht);
+            LoadEn<SPEingeschlafen>(ref spEingeschlafen, s_spEingeschlafen);
+            LoadEn<SPQualitaet>(ref spQualitaet, s_spQualitaet);
+            LoadEn<SPAufmerkNachAufwachen>(ref spAufmerkNachAufwachen, s_spAufmerkNachAufwachen);
+            LoadEn<SPAufmerksamUeberTag>(ref spAufmerksamAmTag, s_spAufmerksamAmTag);
+        }
+
+        private void LoadEn<T>(ref T en, String sen)
+        {
+            if (sen != "" && sen != null)
+            {
+                en = (T)Enum.Parse(typeof(T), sen);
+            }
+        }
+        private void SaveEn<T>(T en, ref String sen)
+        {
+            sen = en.ToString();
+        }
+    }
+
+    /// <summary>
+    /// Owner-drawn list of entries; the "bew" subitem is drawn as a star image instead of text.
+    /// </summary>
+    public class ImageListView : ListView
+    {
+        // Required designer variable.
+        private System.ComponentModel.Container components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        // Desginer support code
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+        }
+        public ImageListView()
+        {
+            InitializeComponent();
+            // Reduces flicker from the owner drawing.
+            this.DoubleBuffered = true;
+        }
+
+        public ImageListView(System.ComponentModel.IContainer container)
+        {
+            ///
+            /// Required for Windows.Forms Class Composition Designer support
+            ///
+            container.Add(this);
+            InitializeComponent();
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            // select and focus the item in the clicked row
+            ListViewItem clicked_item = this.GetItemAt(5, e.Y);
+            if (clicked_item != null)
+            {
+                clicked_item.Selected = true;
+                clicked_item.Focused = true;
+            }
+        }
+
+
+        protected override void OnDrawItem(DrawListViewItemEventArgs e)
+        {
+            // if Selected
+            if ((e.State & ListViewItemStates.Selected) != 0)
+            {
+                e.Graphics.FillRectangle(Brushes.LightBlue, e.Bounds);
+                e.DrawFocusRectangle();
+            }
+            // otherwise
+            else
+            {
+                // Only the first column's width is cleared; the other columns are painted by
+                // OnDrawSubItem.
+                e.Graphics.FillRectangle
+                (
+                    Brushes.White,
+                    e.Bounds.X,
+                    e.Bounds.Y,
+                    this.Columns[0].Width,
+                    e.Bounds.Height);
+            }
+
+            // outside the Details view the item text is drawn here
+            if (this.View != View.Details)
+                e.DrawText();
+        }
+        protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
+        {
+            // default text alignment
+            TextFormatFlags text_format = TextFormatFlags.Default;
+
+            using (StringFormat text_alignment = new StringFormat())
+            {
+                switch (e.Header.TextAlign)
+                {
+                    case HorizontalAlignment.Center:
+                        text_alignment.Alignment = StringAlignment.Center;
+                        text_format = TextFormatFlags.HorizontalCenter;
+                        break;
+                    case HorizontalAlignment.Right:
+                        text_alignment.Alignment = StringAlignment.Far;
+                        text_format = TextFormatFlags.Right;
+                        break;
+                }
+                double val;
+                // A negative number outside the first column gets only a background and no text.
+                if (e.ColumnIndex > 0 && Double.TryParse(e.SubItem.Text, System.Globalization.NumberStyles.Currency, System.Globalization.NumberFormatInfo.CurrentInfo, out val) && val < 0)
+                {
+                    if ((e.ItemState & ListViewItemStates.Selected) == 0) e.DrawBackground();
+                }
+                else if (e.SubItem.Name == "bew")
+                {
+                    // The rating text must be an integer; it picks a star image at index nr - 1,
+                    // and 0 draws nothing.
+                    int nr = Convert.ToInt32(e.SubItem.Text);
+                    if (nr != 0)
+                    {
+                        e.Graphics.DrawImage(DCModel.In.sternbilder[nr - 1], e.Bounds.Location);
+                    }
+                }
+                else
+                {
+                    // XOR toggles VerticalCenter; none of the flags set above contain it, so it is
+                    // added.
+                    e.DrawText(text_format ^ TextFormatFlags.VerticalCenter);
+                }
+            }
+        }
+
+        protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
+        {
+            using (StringFormat text_alignment = new StringFormat())
+            {
+                switch (e.Header.TextAlign)
+                {
+                    case HorizontalAlignment.Center:
+                        text_alignment.Alignment = StringAlignment.Center;
+                        break;
+                    case HorizontalAlignment.Right:
+                        text_alignment.Alignment = StringAlignment.Far;
+                        break;
+                }
+                e.DrawBackground();
+                using (Font font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular))
+                {
+                    e.Graphics.DrawString
+                    (
+                        e.Header.Text,
+                        font,
+                        Brushes.Black,
+                        e.Bounds.X + 3,
+                        e.Bounds.Y + 4,
+                        text_alignment
+                    );
+                }
+            }
+        }
+
+        protected override void OnColumnWidthChanged(ColumnWidthChangedEventArgs e)
+        {
+            // Repaints everything so the owner-drawn cells follow the new column widths.
+            this.Invalidate();
+        }
+    }
+
+    /// <summary>
+    /// Returns an enum member's Description text, or its name when there is none.
+    /// </summary>
+    public class DescX
+    {
+        public static string GetDesc<T>(object en)
+        {
+            Type type = en.GetType();
+            var res = type.GetMember(en.ToString());
+
+            if (res != null && res.Length > 0)
+            {
+                object[] attributes = res[0].GetCustomAttributes(typeof(Description), false);
+
+                if (attributes != null &&
+                    attributes.Length > 0)
+                    return ((Description)attributes[0]).Text;
+            }
+            return en.ToString();
+        }
+    }
+
+    /// <summary>
+    /// Shows bezeichnung in a combo box and carries any value in tag.
+    /// </summary>
+    public class ComboBoxHelperItem
+    {
+        public string bezeichnung;
+        public object tag;
+        public ComboBoxHelperItem(string bezeichnung, object tag)
+        {
+            this.bezeichnung = bezeichnung;
+            this.tag = tag;
+        }
+
+        public override string ToString()
+        {
+            return bezeichnung;
+        }
+    }
+}
