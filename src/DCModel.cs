@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CatchYourDream.Entities;
 using System.Drawing;
 
 namespace CatchYourDream
