@@ -463,8 +463,8 @@ namespace CatchYourDream
             if (!isFilling)
             {
                 traum.TraumText = rtxt_TraumText.Rtf;
-                PunkteAktualisieren();
                 DCModel.In.SetzeZuGeaendert();
+                PunkteAktualisieren();
             }
         }
 
@@ -571,8 +571,8 @@ namespace CatchYourDream
                 
                 // Index equals rating, see Befuellen.
                 traum.bewertung = cb_Bewertung.SelectedIndex;
-                PunkteAktualisieren();
                 DCModel.In.SetzeZuGeaendert();
+                PunkteAktualisieren();
             }
         }
 
