@@ -25,13 +25,16 @@ namespace CatchYourDream
         }
 
         /// <summary>
-        /// The given panel replaces the one shown and fills the space below the toolbar.
+        /// The given panel replaces the one shown and fills the space below the toolbar. It takes
+        /// the focus, which otherwise stays with a control of the removed panel; under Mono a click
+        /// into a RichTextBox then does not focus it.
         /// </summary>
         public void WechselPanel(UserControl panel)
         {
             panel_Inhalt.Controls.Clear();
             panel.Dock = DockStyle.Fill;
             panel_Inhalt.Controls.Add(panel);
+            panel.Focus();
         }
 
         public void EnbutHome(bool enabled)

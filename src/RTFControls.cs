@@ -132,21 +132,23 @@ namespace CatchYourDream
             this.tsbEinfuegen = new System.Windows.Forms.ToolStripButton("Einfügen", Properties.Resources.rtf_editpaste, this.tsbEinfuegen_Click, "tsbEinfuegen");
             this.tsbRueckgaengig = new System.Windows.Forms.ToolStripButton("Rückgängig", Properties.Resources.rtf_editundo, this.tsbRueckgaengig_Click, "tsbRueckgaengig");
             this.tsbWiederholen = new System.Windows.Forms.ToolStripButton("Wiederholen", Properties.Resources.rtf_editredo, this.tsbWiederholen_Click, "tsbWiederholen");
-            this.tsbGroesser = new System.Windows.Forms.ToolStripButton("Schrift größer", Properties.Resources.rtf_charactergrowfont, this.tsbGroesser_Click, "tsbGroesser");
-            this.tsbKleiner = new System.Windows.Forms.ToolStripButton("Schrift kleiner", Properties.Resources.rtf_charactershrinkfont, this.tsbKleiner_Click, "tsbKleiner");
+            this.tsbGroesser = new System.Windows.Forms.ToolStripButton("Größer", Properties.Resources.rtf_charactergrowfont, this.tsbGroesser_Click, "tsbGroesser");
+            this.tsbKleiner = new System.Windows.Forms.ToolStripButton("Kleiner", Properties.Resources.rtf_charactershrinkfont, this.tsbKleiner_Click, "tsbKleiner");
             this.tsbAufzaehlung = new System.Windows.Forms.ToolStripButton("Aufzählung", Properties.Resources.rtf_listbullets, this.tsbAufzaehlung_Click, "tsbAufzaehlung");
-            this.tsbEinzugMehr = new System.Windows.Forms.ToolStripButton("Einzug vergrößern", Properties.Resources.rtf_paragraphincreaseindentation, this.tsbEinzugMehr_Click, "tsbEinzugMehr");
-            this.tsbEinzugWeniger = new System.Windows.Forms.ToolStripButton("Einzug verkleinern", Properties.Resources.rtf_paragraphdecreaseindentation, this.tsbEinzugWeniger_Click, "tsbEinzugWeniger");
-            this.tsbLinks = new System.Windows.Forms.ToolStripButton("Linksbündig", Properties.Resources.rtf_paragraphleftjustify, this.tsbLinks_Click, "tsbLinks");
+            this.tsbEinzugMehr = new System.Windows.Forms.ToolStripButton("Einzug +", Properties.Resources.rtf_paragraphincreaseindentation, this.tsbEinzugMehr_Click, "tsbEinzugMehr");
+            this.tsbEinzugWeniger = new System.Windows.Forms.ToolStripButton("Einzug -", Properties.Resources.rtf_paragraphdecreaseindentation, this.tsbEinzugWeniger_Click, "tsbEinzugWeniger");
+            this.tsbLinks = new System.Windows.Forms.ToolStripButton("Links", Properties.Resources.rtf_paragraphleftjustify, this.tsbLinks_Click, "tsbLinks");
             this.tsbZentriert = new System.Windows.Forms.ToolStripButton("Zentriert", Properties.Resources.rtf_paragraphcenterjustify, this.tsbZentriert_Click, "tsbZentriert");
-            this.tsbRechts = new System.Windows.Forms.ToolStripButton("Rechtsbündig", Properties.Resources.rtf_paragraphrightjustify, this.tsbRechts_Click, "tsbRechts");
+            this.tsbRechts = new System.Windows.Forms.ToolStripButton("Rechts", Properties.Resources.rtf_paragraphrightjustify, this.tsbRechts_Click, "tsbRechts");
             this.toolStrip.SuspendLayout();
             this.SuspendLayout();
             // 
             // toolStrip
             // 
             this.toolStrip.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.toolStrip.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.toolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbOeffnen,
             this.tsbSpeichern,

@@ -80,6 +80,8 @@ namespace CatchYourDream.Tests
                 Hilfe.Knopf(ha, "tsbNeuerTraum").PerformClick();
                 Traum neu = DCModel.In.AktuellesTagebuch.traeume.Single();
                 Assert.IsType<Panel_Traumeditor>(Hilfe.Gezeigt(ha));
+                // The focus moves into the shown panel, away from the removed one.
+                Assert.True(Hilfe.Gezeigt(ha).ContainsFocus);
                 Assert.True(Hilfe.Knopf(ha, "tsbSpeichern").Enabled);
 
                 Hilfe.Knopf(ha, "tsbSpeichern").PerformClick();
