@@ -8,9 +8,12 @@ apt-get update -qq
 apt-get install -y -qq mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb xauth > /dev/null
 dotnet build tests/CatchYourDream.Tests -c Release -nologo -v q
 
-# The tests point the storage at their own folders; this keeps the user's diaries out of reach.
-export XDG_CONFIG_HOME=$(mktemp -d)
-ausgabe=$(mktemp)
+# The tests point the storage at their own folders below TMPDIR; this keeps the user's diaries
+# out of reach, and the folder goes when the run ends.
+testordner=$(mktemp -d)
+trap 'rm -rf "$testordner"' EXIT
+export XDG_CONFIG_HOME="$testordner" TMPDIR="$testordner"
+ausgabe="$testordner/ausgabe.txt"
 set +e
 xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
   tests/CatchYourDream.Tests/bin/Release/net48/CatchYourDream.Tests.dll | tee "$ausgabe"
