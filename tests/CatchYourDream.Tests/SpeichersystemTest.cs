@@ -31,13 +31,14 @@ namespace CatchYourDream.Tests
         }
 
         [Fact]
-        public void Infos_LeererOrdnerGibtLeereListe_GleicherDateinameWirdErsetzt()
+        public void Infos_LeererOrdnerGibtLeereListe_GleicherDateinameWirdNurMitUeberschreibenErsetzt()
         {
             Hilfe.NeuerOrdner();
             Assert.Empty(Speichersystem.In.LadeAlleTagebuchInfos());
 
             Speichersystem.In.SpeicherTagebuchInfo(new TagebuchInfo("Alt", "a.tagebuch"), true);
             Speichersystem.In.SpeicherTagebuchInfo(new TagebuchInfo("Neu", "a.tagebuch"), true);
+            Speichersystem.In.SpeicherTagebuchInfo(new TagebuchInfo("Nicht ueberschrieben", "a.tagebuch"), false);
 
             Assert.Equal("Neu", Speichersystem.In.LadeAlleTagebuchInfos().Single().tagebuchName);
         }

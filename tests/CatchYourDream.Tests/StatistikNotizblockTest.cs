@@ -49,6 +49,9 @@ namespace CatchYourDream.Tests
 
             notizblock.Aktualisieren();
             Assert.Equal("", box.Text);
+            tagebuch.notizblock = new RichTextBox { Text = "Alt" }.Rtf;
+            notizblock.Aktualisieren();
+            Assert.Equal("Alt", box.Text.TrimEnd());
             Assert.Equal(0, geaendert);
 
             box.Text = "Traumideen";
