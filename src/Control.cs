@@ -174,7 +174,10 @@ namespace CatchYourDream
 
             ha.EnbutHome(true);
             ha.EnbutTraumDel(false);
+            ha.EnbutTraumErst(true);
             ha.EnbutTraumliste(true);
+            ha.EnbutStatistik(true);
+            ha.EnbutNotizblock(true);
 
             DCModel.In.SetzeZuGeaendert();
         }

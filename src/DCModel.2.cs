@@ -85,9 +85,11 @@ namespace CatchYourDream
             {
                 // Rtf must hold valid RTF or be empty; the RichTextBox converts it to plain text
                 // for counting.
-                RichTextBox rtb = new RichTextBox();
-                rtb.Rtf = TraumText;
-                wortmenge = rtb.Text.Count(c => c == ' ');
+                using (RichTextBox rtb = new RichTextBox())
+                {
+                    rtb.Rtf = TraumText;
+                    wortmenge = rtb.Text.Count(c => c == ' ');
+                }
                 traumTextChanged = false;
             }
             return wortmenge;
@@ -100,13 +102,13 @@ namespace CatchYourDream
         public string traumTextNonRTF
         {
             get
-            { return new RichTextBox() { Rtf = TraumText }.Text; }
-            set { RichTextBox rtb = new RichTextBox(); rtb.Text = value; TraumText = rtb.Rtf; }
+            { using (RichTextBox rtb = new RichTextBox() { Rtf = TraumText }) return rtb.Text; }
+            set { using (RichTextBox rtb = new RichTextBox()) { rtb.Text = value; TraumText = rtb.Rtf; } }
         }
         public string notizenNonRTF
         {
             get
-            { return new RichTextBox() { Rtf = notizen }.Text; }
+            { using (RichTextBox rtb = new RichTextBox() { Rtf = notizen }) return rtb.Text; }
             set { }
         }
 
@@ -312,6 +314,7 @@ namespace CatchYourDream
                 clicked_item.Selected = true;
                 clicked_item.Focused = true;
             }
+            base.OnMouseUp(e);
         }
 
 
@@ -388,13 +391,17 @@ namespace CatchYourDream
         {
             using (StringFormat text_alignment = new StringFormat())
             {
+                // The text is aligned at this x: the left edge, the middle or the right edge.
+                float x = e.Bounds.X + 3;
                 switch (e.Header.TextAlign)
                 {
                     case HorizontalAlignment.Center:
                         text_alignment.Alignment = StringAlignment.Center;
+                        x = e.Bounds.X + e.Bounds.Width / 2f;
                         break;
                     case HorizontalAlignment.Right:
                         text_alignment.Alignment = StringAlignment.Far;
+                        x = e.Bounds.Right - 3;
                         break;
                 }
                 e.DrawBackground();
@@ -405,7 +412,7 @@ namespace CatchYourDream
                         e.Header.Text,
                         font,
                         Brushes.Black,
-                        e.Bounds.X + 3,
+                        x,
                         e.Bounds.Y + 4,
                         text_alignment
                     );
@@ -417,6 +424,7 @@ namespace CatchYourDream
         {
             // Repaints everything so the owner-drawn cells follow the new column widths.
             this.Invalidate();
+            base.OnColumnWidthChanged(e);
         }
     }
 

@@ -329,16 +329,18 @@ namespace CatchYourDream
             if (!isFilling)
             {
                 DateTime dt = dtpVon.Value;
+                // Written first: in filling mode the date handler sets both pickers from the model.
+                traum.einschlafZeitpunkt = dtpVon.Value;
                 // If both times fall on the same day, that day becomes the dream date. isFilling
                 // keeps the date handler from moving the times again.
                 if (dt.Date == dtpBis.Value.Date)
                 {
                     isFilling = true;
                     dtp_TraumDatum.Value = dtpVon.Value.Date;
+                    traum.traumdatum = dtp_TraumDatum.Value.Date;
                     isFilling = false;
                 }
 
-                traum.einschlafZeitpunkt = dtpVon.Value;
                 DCModel.In.SetzeZuGeaendert();
             }
 
@@ -368,15 +370,16 @@ namespace CatchYourDream
             if (!isFilling)
             {
                 DateTime dt = dtpVon.Value;
+                traum.aufwachZeitpunkt = dtpBis.Value;
                 // Same-day sleep sets the dream date, as for dtpVon.
                 if (dt.Date == dtpBis.Value.Date)
                 {
                     isFilling = true;
                     dtp_TraumDatum.Value = dtpVon.Value.Date;
+                    traum.traumdatum = dtp_TraumDatum.Value.Date;
                     isFilling = false;
                 }
 
-                traum.aufwachZeitpunkt = dtpBis.Value;
                 DCModel.In.SetzeZuGeaendert();
             }
             
@@ -482,8 +485,17 @@ namespace CatchYourDream
             if (rtxt_Notizen.SelectedRtf.Length > 0)
             {
                 // XOR flips only the bold bit and keeps the other styles of the selection. The new
-                // font is built from the selection's first font.
-                rtxt_Notizen.SelectionFont = new Font(rtxt_Notizen.SelectionFont, rtxt_Notizen.SelectionFont.Style ^ FontStyle.Bold);
+                // font is built from the selection's first font; a selection of several fonts has
+                // no SelectionFont, so then the first character's font is taken.
+                Font font = rtxt_Notizen.SelectionFont;
+                if (font == null)
+                {
+                    int start = rtxt_Notizen.SelectionStart, laenge = rtxt_Notizen.SelectionLength;
+                    rtxt_Notizen.Select(start, 1);
+                    font = rtxt_Notizen.SelectionFont;
+                    rtxt_Notizen.Select(start, laenge);
+                }
+                rtxt_Notizen.SelectionFont = new Font(font, font.Style ^ FontStyle.Bold);
                 traum.notizen = rtxt_Notizen.Rtf;
                 DCModel.In.SetzeZuGeaendert();
             }
@@ -749,7 +761,7 @@ namespace CatchYourDream
                         tn.Name = str.ToLower() + " " + i.ToString();
                         // Inserted at the add node's index, which pushes the add node down so it
                         // stays last.
-                        tvEntitaeten.Nodes[e.Node.Parent.Name].Nodes.Insert(e.Node.Parent.LastNode.Index, tn);
+                        e.Node.Parent.Nodes.Insert(e.Node.Parent.LastNode.Index, tn);
 
                         tn.BeginEdit();
                     }
@@ -882,7 +894,7 @@ namespace CatchYourDream
                                 DialogResult dres_s = MessageBox.Show("Bist du sicher, dass du die Kategorie " + node.Text + " löschen willst? Diese Kategorie inklusive ihr Inhalt wird aus allen Träumen gelöscht in denen er verwendet wird!", "Achtung!", MessageBoxButtons.YesNo);
                                 if (dres_s == DialogResult.Yes)
                                 {
-                                    foreach (var ith in DCModel.In.AktuellesTagebuch.kategorien.FindAll(a => a.name.ToLower() == node.Name.ToLower())[0].entitaeten)
+                                    foreach (var ith in ((Kategorie)node.Tag).entitaeten)
                                     {
                                         DCModel.In.AktuellesTagebuch.traeume.ForEach(a => a.entitaeten.Remove(ith));
                                     }
@@ -966,8 +978,9 @@ namespace CatchYourDream
                         traum.entitaeten.Add(ej);
                     }
                 });
-                // Rebuilt so the new ticks show. The journal is not marked as changed here.
+                // Rebuilt so the new ticks show.
                 EntitaetenSetzen();
+                DCModel.In.SetzeZuGeaendert();
             }
         }
     }

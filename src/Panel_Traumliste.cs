@@ -292,7 +292,8 @@ namespace CatchYourDream
                         // Dreams with empty text get no tooltip.
                         if(tooltip != "")
                         {
-                            tt = new ToolTip();
+                            // One tooltip serves every row; its text is replaced.
+                            if (tt == null) tt = new ToolTip();
                             tt.InitialDelay = 800;
                             tt.UseAnimation = true;
                             tt.ShowAlways = true;

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
 
 namespace CatchYourDream
 {
@@ -9,7 +11,13 @@ namespace CatchYourDream
         public string Dateiname;
         public string Tagebuchname;
         public List<Traum> traeume;
+        /// <summary>
+        /// A salted hash of the password; diaries saved before hashing have no salt and hold the
+        /// password itself.
+        /// </summary>
         public string passwort;
+        [OptionalField]
+        private byte[] passwortSalz;
         public List<Kategorie> kategorien;
         public List<Aufgabe> aufgaben;
         public string version;
@@ -20,13 +28,24 @@ namespace CatchYourDream
             Dateiname = dateiname;
             Tagebuchname = tagebuchname;
             traeume = new List<Traum>();
-            this.passwort = passwort;
+            passwortSalz = new byte[16];
+            using (RandomNumberGenerator zufall = RandomNumberGenerator.Create()) zufall.GetBytes(passwortSalz);
+            this.passwort = PasswortHash(passwort);
             Update();
         }
 
         public bool CheckPasswort(string passwort)
         {
-            return this.passwort == passwort;
+            if (passwortSalz == null) return this.passwort == passwort;
+            return this.passwort == PasswortHash(passwort);
+        }
+
+        private string PasswortHash(string passwort)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(passwort, passwortSalz, 100000, HashAlgorithmName.SHA256))
+            {
+                return Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
         }
 
         public override string ToString()

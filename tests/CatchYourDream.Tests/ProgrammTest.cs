@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -47,6 +49,9 @@ namespace CatchYourDream.Tests
                 erstellen.PerformClick();
                 Assert.True(meldung());
                 Assert.Equal(new[] { "Mein Tagebuch" }, liste.Items.Cast<object>().Select(i => i.ToString()));
+                // Only a hash of the password is stored.
+                string ordner = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CatchYourDream");
+                Assert.All(Directory.GetFiles(ordner), datei => Assert.DoesNotContain("geheim", File.ReadAllText(datei)));
 
                 meldung = Hilfe.Beantworte(DialogResult.OK);
                 erstellen.PerformClick();

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Runtime.Serialization;
 using Xunit;
 
 namespace CatchYourDream.Tests
@@ -28,6 +29,16 @@ namespace CatchYourDream.Tests
             Assert.Equal(TraumTyp.Luzid, geladen.traeume[1].traumTyp);
             Assert.Equal("Notiz", geladen.notizblock);
             Assert.Same(geladen.kategorien[0].entitaeten.Single(), geladen.traeume[0].entitaeten.Single());
+        }
+
+        [Fact]
+        public void TagebuchVorDemHash_OeffnetMitDemPasswortImKlartext()
+        {
+            // A diary saved before passwords were hashed: no salt, the password itself.
+            TraumTagebuch alt = (TraumTagebuch)FormatterServices.GetUninitializedObject(typeof(TraumTagebuch));
+            alt.passwort = "geheim";
+            Assert.True(alt.CheckPasswort("geheim"));
+            Assert.False(alt.CheckPasswort("falsch"));
         }
 
         [Fact]

@@ -66,6 +66,13 @@ namespace CatchYourDream.Tests
             Assert.Equal(new DateTime(2024, 5, 20), traum.traumdatum);
             Assert.Equal(new DateTime(2024, 5, 19, 23, 30, 0), traum.einschlafZeitpunkt);
             Assert.Equal(new DateTime(2024, 5, 20, 7, 0, 0), traum.aufwachZeitpunkt);
+
+            // Both times on one day make that day the dream date, and the times stay as set.
+            Hilfe.Finde<DateTimePicker>(editor, "dtpVon").Value = new DateTime(2024, 5, 19, 20, 0, 0);
+            Hilfe.Finde<DateTimePicker>(editor, "dtpBis").Value = new DateTime(2024, 5, 19, 23, 0, 0);
+            Assert.Equal(new DateTime(2024, 5, 19), traum.traumdatum);
+            Assert.Equal(new DateTime(2024, 5, 19, 20, 0, 0), traum.einschlafZeitpunkt);
+            Assert.Equal(new DateTime(2024, 5, 19, 23, 0, 0), traum.aufwachZeitpunkt);
         }
 
         [Fact]
@@ -114,6 +121,39 @@ namespace CatchYourDream.Tests
             Assert.Empty(traum.entitaeten);
             Assert.Empty(anderer.entitaeten);
             Assert.Empty(tagebuch.kategorien.Single(k => k.name == "Menschen").entitaeten);
+        }
+
+        [Fact]
+        public void Traumobjekte_AutomatischAktiviert_KategorieMitGleichemNamenInAndererSchreibungBleibt()
+        {
+            Traum traum = Hilfe.Traum("Objekte");
+            traum.traumTextNonRTF = "Ein Haus im Wald";
+            TraumTagebuch tagebuch = Hilfe.OffenesTagebuch(traum);
+            Kategorie orte = tagebuch.kategorien.Single(k => k.name == "Orte"), kleinOrte = new Kategorie("orte");
+            Entitaet haus = new Entitaet("Haus"), wald = new Entitaet("Wald");
+            orte.entitaeten.Add(haus);
+            kleinOrte.entitaeten.Add(wald);
+            tagebuch.kategorien.Add(kleinOrte);
+            Panel_Traumeditor editor = Editor(traum);
+            bool geaendert = false;
+            DCModel.In.Geaendert += () => geaendert = true;
+
+            var frage = Hilfe.Beantworte(DialogResult.Yes);
+            Hilfe.Ereignis(Hilfe.Finde<Button>(editor, "but_autoEntities"), "OnClick", EventArgs.Empty);
+            Assert.True(frage());
+            Assert.Equal(new[] { haus, wald }, traum.entitaeten);
+            Assert.True(geaendert);
+
+            SpecialTreeView baum = Hilfe.Finde<SpecialTreeView>(editor, "tvEntitaeten");
+            TreeNode kleinKnoten = baum.Nodes.Cast<TreeNode>().Single(n => n.Tag == kleinOrte);
+            Doppelklick(baum, kleinKnoten.LastNode);
+            Assert.Contains(kleinKnoten.Nodes.Cast<TreeNode>(), n => n.Tag == kleinOrte.entitaeten[1]);
+
+            baum.SelectedNode = kleinKnoten;
+            frage = Hilfe.Beantworte(DialogResult.Yes);
+            baum.ContextMenuStrip.Items["löschenToolStripMenuItem"].PerformClick();
+            Assert.True(frage());
+            Assert.Equal(new[] { haus }, traum.entitaeten);
         }
 
         static void Doppelklick(TreeView baum, TreeNode knoten)

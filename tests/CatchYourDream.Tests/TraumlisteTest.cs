@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,6 +74,35 @@ namespace CatchYourDream.Tests
             lv.Items[1].Selected = true;
             Hilfe.Ereignis(lv, "OnDoubleClick", EventArgs.Empty);
             Assert.Same(tagebuch.traeume[1], geoeffnet);
+        }
+
+        [Fact]
+        public void Vorschau_EinTooltipZeigtDenTextDerZeileUnterDerMaus()
+        {
+            Traum erster = Hilfe.Traum("a"), zweiter = Hilfe.Traum("b");
+            erster.traumTextNonRTF = "Erster Text";
+            zweiter.traumTextNonRTF = "Zweiter Text";
+            Hilfe.OffenesTagebuch(erster, zweiter);
+            Panel_Traumliste liste = new Panel_Traumliste();
+            liste.Aktualisieren();
+            ListView lv = Hilfe.Finde<ListView>(liste, "lvTraumliste");
+            liste.CreateControl();
+
+            ToolTip vorschau = Bewege(liste, lv, 0);
+            Assert.StartsWith("Zweiter Text", vorschau.GetToolTip(lv));
+            Assert.Same(vorschau, Bewege(liste, lv, 1));
+            Assert.StartsWith("Erster Text", vorschau.GetToolTip(lv));
+        }
+
+        /// <summary>
+        /// Moves the mouse onto a row; the list acts only when the cursor has moved.
+        /// </summary>
+        static ToolTip Bewege(Panel_Traumliste liste, ListView lv, int zeile)
+        {
+            Cursor.Position = new Point(10 + zeile, 10);
+            Rectangle bereich = lv.Items[zeile].Bounds;
+            Hilfe.Ereignis(lv, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, bereich.X + 5, bereich.Y + 2, 0));
+            return (ToolTip)typeof(Panel_Traumliste).GetField("tt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(liste);
         }
 
         [Fact]
