@@ -329,18 +329,20 @@ namespace CatchYourDream
             if (!isFilling)
             {
                 DateTime dt = dtpVon.Value;
-                // Written first: in filling mode the date handler sets both pickers from the model.
-                traum.einschlafZeitpunkt = dtpVon.Value;
                 // If both times fall on the same day, that day becomes the dream date. isFilling
-                // keeps the date handler from moving the times again.
+                // keeps the date handler from moving the times again; as when loading, it then sets
+                // both pickers from the model, so the model takes both picker values first.
                 if (dt.Date == dtpBis.Value.Date)
                 {
+                    traum.einschlafZeitpunkt = dtpVon.Value;
+                    traum.aufwachZeitpunkt = dtpBis.Value;
                     isFilling = true;
                     dtp_TraumDatum.Value = dtpVon.Value.Date;
                     traum.traumdatum = dtp_TraumDatum.Value.Date;
                     isFilling = false;
                 }
 
+                traum.einschlafZeitpunkt = dtpVon.Value;
                 DCModel.In.SetzeZuGeaendert();
             }
 
@@ -370,16 +372,18 @@ namespace CatchYourDream
             if (!isFilling)
             {
                 DateTime dt = dtpVon.Value;
-                traum.aufwachZeitpunkt = dtpBis.Value;
                 // Same-day sleep sets the dream date, as for dtpVon.
                 if (dt.Date == dtpBis.Value.Date)
                 {
+                    traum.einschlafZeitpunkt = dtpVon.Value;
+                    traum.aufwachZeitpunkt = dtpBis.Value;
                     isFilling = true;
                     dtp_TraumDatum.Value = dtpVon.Value.Date;
                     traum.traumdatum = dtp_TraumDatum.Value.Date;
                     isFilling = false;
                 }
 
+                traum.aufwachZeitpunkt = dtpBis.Value;
                 DCModel.In.SetzeZuGeaendert();
             }
             

@@ -67,12 +67,12 @@ namespace CatchYourDream.Tests
             Assert.Equal(new DateTime(2024, 5, 19, 23, 30, 0), traum.einschlafZeitpunkt);
             Assert.Equal(new DateTime(2024, 5, 20, 7, 0, 0), traum.aufwachZeitpunkt);
 
-            // Both times on one day make that day the dream date, and the times stay as set.
-            Hilfe.Finde<DateTimePicker>(editor, "dtpVon").Value = new DateTime(2024, 5, 19, 20, 0, 0);
-            Hilfe.Finde<DateTimePicker>(editor, "dtpBis").Value = new DateTime(2024, 5, 19, 23, 0, 0);
+            // Wake-up before sleep-in moves sleep-in an hour back; both on one day make that day
+            // the dream date, and the times stay as set.
+            Hilfe.Finde<DateTimePicker>(editor, "dtpBis").Value = new DateTime(2024, 5, 19, 7, 0, 0);
             Assert.Equal(new DateTime(2024, 5, 19), traum.traumdatum);
-            Assert.Equal(new DateTime(2024, 5, 19, 20, 0, 0), traum.einschlafZeitpunkt);
-            Assert.Equal(new DateTime(2024, 5, 19, 23, 0, 0), traum.aufwachZeitpunkt);
+            Assert.Equal(new DateTime(2024, 5, 19, 6, 0, 0), traum.einschlafZeitpunkt);
+            Assert.Equal(new DateTime(2024, 5, 19, 7, 0, 0), traum.aufwachZeitpunkt);
         }
 
         [Fact]
