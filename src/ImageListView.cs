@@ -27,7 +27,7 @@ namespace CatchYourDream
             base.Dispose(disposing);
         }
 
-        // Desginer support code
+        // Designer support code
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();

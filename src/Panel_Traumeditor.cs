@@ -74,8 +74,7 @@ namespace CatchYourDream
                 // The span is taken before dtpBis moves, so dtpVon can be placed at the same
                 // distance again. The value is negative because von lies before bis.
                 TimeSpan timeDifference = dtpVon.Value - dtpBis.Value;
-                DateTime dtpbisDate = dtpBis.Value;
-                if (dtpbisDate.Date != dtp_TraumDatum.Value.Date)
+                if (dtpBis.Value.Date != dtp_TraumDatum.Value.Date)
                 {
                     // Set so the two ValueChanged handlers do not write intermediate values back
                     // to the model or change the dream date again.
@@ -152,8 +151,7 @@ namespace CatchYourDream
             cb.Items.Clear();
             foreach (T item in Enum.GetValues(typeof(T)))
             {
-                ComboBoxHelperItem cbhi = new ComboBoxHelperItem(DescX.GetDesc<T>(item), item);
-                cb.Items.Add(cbhi);
+                cb.Items.Add(new ComboBoxHelperItem(DescX.GetDesc<T>(item), item));
             }
         }
 
@@ -261,7 +259,6 @@ namespace CatchYourDream
                         tn2.Checked = false;
                     }
 
-                    tn2.Name = tn2.Name;
                     tn2.Tag = ent;
                     tn.Nodes.Add(tn2);
                 }
@@ -287,7 +284,7 @@ namespace CatchYourDream
         {
             for (int i = 0; i < cb.Items.Count; i++)
             {
-                if (((T)((ComboBoxHelperItem)cb.Items[i]).tag).ToString() == a.ToString())
+                if (((ComboBoxHelperItem)cb.Items[i]).tag.ToString() == a.ToString())
                 {
                     cb.SelectedIndex = i;
                     return;
@@ -312,8 +309,7 @@ namespace CatchYourDream
             if (dtpVon.Value >= dtpBis.Value)
             {
                 //der einschlafzeitpunkt darf nicht größer sein als der aufwachzeitpunkt
-                DateTime dtbbis = dtpBis.Value;
-                if (dtbbis.AddHours(-1) < dtpVon.MinDate)
+                if (dtpBis.Value.AddHours(-1) < dtpVon.MinDate)
                 {
                     // Setting a value from inside its own ValueChanged handler raises the handler
                     // again. After the correction von is below bis, so that second pass skips this
@@ -328,11 +324,10 @@ namespace CatchYourDream
             }
             if (!isFilling)
             {
-                DateTime dt = dtpVon.Value;
                 // If both times fall on the same day, that day becomes the dream date. isFilling
                 // keeps the date handler from moving the times again; as when loading, it then sets
                 // both pickers from the model, so the model takes both picker values first.
-                if (dt.Date == dtpBis.Value.Date)
+                if (dtpVon.Value.Date == dtpBis.Value.Date)
                 {
                     traum.einschlafZeitpunkt = dtpVon.Value;
                     traum.aufwachZeitpunkt = dtpBis.Value;
@@ -357,8 +352,7 @@ namespace CatchYourDream
             if (dtpVon.Value >= dtpBis.Value)
             {
                 //der einschlafzeitpunkt darf nicht größer sein als der aufwachzeitpunkt
-                DateTime dtbbis = dtpBis.Value;
-                if (dtbbis.AddHours(-1) < dtpVon.MinDate)
+                if (dtpBis.Value.AddHours(-1) < dtpVon.MinDate)
                 {
                     dtpBis.Value = dtpVon.MinDate.AddHours(1);
                     dtpVon.Value = dtpVon.MinDate;
@@ -371,9 +365,8 @@ namespace CatchYourDream
 
             if (!isFilling)
             {
-                DateTime dt = dtpVon.Value;
                 // Same-day sleep sets the dream date, as for dtpVon.
-                if (dt.Date == dtpBis.Value.Date)
+                if (dtpVon.Value.Date == dtpBis.Value.Date)
                 {
                     traum.einschlafZeitpunkt = dtpVon.Value;
                     traum.aufwachZeitpunkt = dtpBis.Value;

@@ -154,39 +154,39 @@ namespace CatchYourDream
             {
                 // Sorting replaces the journal's own list, so the new order stays in the model,
                 // not just in the view. OrderBy is stable, so ties keep their previous order.
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumTitel).ToList<Traum>();
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumTitel).ToList();
             }
             else if (e.Column == chFavorit.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.favorit).ToList<Traum>();
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.favorit).ToList();
             }
             else if (e.Column == chDatum.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumdatum).ToList<Traum>();
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumdatum).ToList();
             }
             else if (e.Column == chTyp.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumTyp).ToList<Traum>();
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumTyp).ToList();
             }
             else if (e.Column == chForm.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumForm).ToList<Traum>();
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.traumForm).ToList();
             }
             else if (e.Column == chSchlafzeit.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.aufwachZeitpunkt - a.einschlafZeitpunkt).ToList<Traum>();
-}
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.aufwachZeitpunkt - a.einschlafZeitpunkt).ToList();
+            }
             else if (e.Column == chBewertung.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.bewertung).ToList<Traum>();
-}
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.bewertung).ToList();
+            }
             else if (e.Column == chWoerter.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.Wortmenge).ToList<Traum>();
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.Wortmenge).ToList();
             }
             else if (e.Column == chTraumlevel.Index)
             {
-                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.Traumlevel).ToList<Traum>();
+                DCModel.In.AktuellesTagebuch.traeume = DCModel.In.AktuellesTagebuch.traeume.OrderBy(a => a.Traumlevel).ToList();
             }
 
             Aktualisieren();
@@ -265,7 +265,7 @@ namespace CatchYourDream
         {
             // Enter runs the search. Handled suppresses the default key handling for the return
             // character.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 Aktualisieren();
                 e.Handled = true;
@@ -307,7 +307,6 @@ namespace CatchYourDream
 
         private void lvTraumliste_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
         {
-            ;
         }
 
         protected override void Dispose(bool disposing)

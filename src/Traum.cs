@@ -118,11 +118,11 @@ namespace CatchYourDream
         /// gives 1, while NichtGesetzt (0) gives 0. With the four other ratings the total is at
         /// most 6+4+5+5+5 = 25.
         /// </summary>
-        public int Schlafpunkte { get { return (int)spAufgewacht + ((int)spEingeschlafen == 0 ? 0 : (5 - (int)spEingeschlafen)) + (int)spQualitaet + (int)spAufmerkNachAufwachen + (int)spAufmerksamAmTag; } set { } }
+        public int Schlafpunkte { get { return (int)spAufgewacht + (spEingeschlafen == SPEingeschlafen.NichtGesetzt ? 0 : (5 - (int)spEingeschlafen)) + (int)spQualitaet + (int)spAufmerkNachAufwachen + (int)spAufmerksamAmTag; } set { } }
         /// <summary>
         /// Recall is squared, so Komplett (5) gives 25 and Fragmente (1) gives 1.
         /// </summary>
-        public int Erinnerungspunkte { get { return (int)Math.Pow((double)(int)abrufbarkeit, 2); } set { } }
+        public int Erinnerungspunkte { get { return (int)Math.Pow((int)abrufbarkeit, 2); } set { } }
         /// <summary>
         /// Cached until SaveEnums, Update or construction sets levelChanged; changing a rating
         /// field alone does not refresh it.
@@ -166,8 +166,8 @@ namespace CatchYourDream
             spAufmerkNachAufwachen = SPAufmerkNachAufwachen.NichtGesetzt;
             spAufmerksamAmTag = SPAufmerksamUeberTag.NichtGesetzt;
             // The default night runs from 22:00 the day before to 07:00 today.
-            einschlafZeitpunkt = DateTime.Today.AddDays(-1).Date.Date.Add(DateTime.Parse("22:00").TimeOfDay);
-            aufwachZeitpunkt = DateTime.Today.Date.Date.Add(DateTime.Parse("07:00").TimeOfDay);
+            einschlafZeitpunkt = DateTime.Today.AddDays(-1).Add(DateTime.Parse("22:00").TimeOfDay);
+            aufwachZeitpunkt = DateTime.Today.Add(DateTime.Parse("07:00").TimeOfDay);
             traumdatum = DateTime.Today;
             favorit = false;
 
