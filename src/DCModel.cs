@@ -15,7 +15,7 @@ namespace CatchYourDream
         private DCModel()
         {
             // The journal list is read from storage as soon as the model is first used.
-            AlleTageBuchInfos = Speichersystem.In.LadeAlleTagebuchInfos();
+            AlleTagebuchInfos = Speichersystem.In.LadeAlleTagebuchInfos();
             AktuellerTraum = null;
             AktuellesTagebuch = null;
 
@@ -48,7 +48,7 @@ namespace CatchYourDream
         public delegate void delGeaendert();
         public delGeaendert Geaendert;
 
-        public List<TagebuchInfo> AlleTageBuchInfos = null;
+        public List<TagebuchInfo> AlleTagebuchInfos = null;
         public TraumTagebuch AktuellesTagebuch = null;
         public Traum AktuellerTraum = null;
 
@@ -59,7 +59,7 @@ namespace CatchYourDream
             AktuellesTagebuch = null;
             // Hier die Tagebuch-Liste Laden
 
-            AlleTageBuchInfos = Speichersystem.In.LadeAlleTagebuchInfos();
+            AlleTagebuchInfos = Speichersystem.In.LadeAlleTagebuchInfos();
         }
 
         public void SpeicherAktuellesTagebuch()

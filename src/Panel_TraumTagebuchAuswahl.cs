@@ -22,7 +22,7 @@ namespace CatchYourDream
         public void Aktualisieren()
         {
             lb_Tagebuecher.Items.Clear();
-            lb_Tagebuecher.Items.AddRange(DCModel.In.AlleTageBuchInfos.ToArray());
+            lb_Tagebuecher.Items.AddRange(DCModel.In.AlleTagebuchInfos.ToArray());
         }
 
         /// <summary>

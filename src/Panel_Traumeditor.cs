@@ -740,18 +740,18 @@ namespace CatchYourDream
                 {
                     // The category is found by the parent node's Name, which AfterLabelEdit keeps
                     // equal to the category name.
-                    List<Kategorie> temp = DCModel.In.AktuellesTagebuch.kategorien.FindAll(a => a.name == e.Node.Parent.Name);
-                    if (temp.Count > 0)
+                    List<Kategorie> gefunden = DCModel.In.AktuellesTagebuch.kategorien.FindAll(a => a.name == e.Node.Parent.Name);
+                    if (gefunden.Count > 0)
                     {
                         int i = 0;
                         string str = "Neuer Eintrag";
                         do
                         {
                             i++;
-                        } while (temp[0].entitaeten.FindAll(a => a.name == str + " " + i.ToString()).Count != 0);
+                        } while (gefunden[0].entitaeten.FindAll(a => a.name == str + " " + i.ToString()).Count != 0);
 
                         Entitaet ent = new Entitaet(str + " " + i.ToString());
-                        temp[0].entitaeten.Add(ent);
+                        gefunden[0].entitaeten.Add(ent);
 
                         TreeNode tn = new TreeNode(str + " " + i.ToString());
                         tn.Tag = ent;
@@ -822,11 +822,11 @@ namespace CatchYourDream
                 {
                     if (e.Label != null)
                     {
-                        List<Kategorie> temp = DCModel.In.AktuellesTagebuch.kategorien.FindAll(a => a.name == e.Node.Parent.Name);
-                        if (temp.Count > 0)
+                        List<Kategorie> gefunden = DCModel.In.AktuellesTagebuch.kategorien.FindAll(a => a.name == e.Node.Parent.Name);
+                        if (gefunden.Count > 0)
                         {
                             // Entry names must be unique within their category only.
-                            if (temp[0].entitaeten.Any(a => a.name == e.Label))
+                            if (gefunden[0].entitaeten.Any(a => a.name == e.Label))
                             {
                                 MessageBox.Show("Eintrag in dieser Kategorie schon vorhanden mit diesem Namen schon vorhanden!");
                                 e.CancelEdit = true;

@@ -18,9 +18,9 @@ namespace CatchYourDream
 
         bool asc = false;
 
-        private ToolTip tt;
+        private ToolTip vorschau;
 
-        private Point old;
+        private Point letzteMausposition;
 
         public Panel_Traumliste()
         {
@@ -32,16 +32,16 @@ namespace CatchYourDream
         {
             lvTraumliste.Items.Clear();
 
-            TraumTagebuch AT = DCModel.In.AktuellesTagebuch;
-            if (AT != null)
+            TraumTagebuch tagebuch = DCModel.In.AktuellesTagebuch;
+            if (tagebuch != null)
             {
                 // Enum values must be loaded before traumTyp and traumForm are read below for
                 // display and colouring.
-                AT.traeume.ForEach(delegate(Traum a) { a.LoadEnums(); });
+                tagebuch.traeume.ForEach(delegate(Traum a) { a.LoadEnums(); });
 
                 // Filter on a copy, so searching and the favourites filter never remove dreams
                 // from the journal itself.
-                List<Traum> alleTraeume = new List<Traum>(AT.traeume);
+                List<Traum> alleTraeume = new List<Traum>(tagebuch.traeume);
 
                 if (cbFavoriten.Checked)
                 {
@@ -276,9 +276,9 @@ namespace CatchYourDream
         {
             // MouseMove can fire without the cursor moving, so work is done only when the screen
             // position has changed.
-            if (!old.Equals(Cursor.Position))
+            if (!letzteMausposition.Equals(Cursor.Position))
             {
-                old = Cursor.Position;
+                letzteMausposition = Cursor.Position;
                 
                 ListViewItem c_li = lvTraumliste.GetItemAt(e.Location.X, e.Location.Y);
                 if (c_li != null)
@@ -293,12 +293,12 @@ namespace CatchYourDream
                         if(tooltip != "")
                         {
                             // One tooltip serves every row; its text is replaced.
-                            if (tt == null) tt = new ToolTip();
-                            tt.InitialDelay = 800;
-                            tt.UseAnimation = true;
-                            tt.ShowAlways = true;
-                            tt.IsBalloon = false;
-                            tt.SetToolTip(c_li.ListView, tooltip);
+                            if (vorschau == null) vorschau = new ToolTip();
+                            vorschau.InitialDelay = 800;
+                            vorschau.UseAnimation = true;
+                            vorschau.ShowAlways = true;
+                            vorschau.IsBalloon = false;
+                            vorschau.SetToolTip(c_li.ListView, tooltip);
                         }
                     }
                 }

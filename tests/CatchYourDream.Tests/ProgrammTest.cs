@@ -57,7 +57,7 @@ namespace CatchYourDream.Tests
                 erstellen.PerformClick();
                 Assert.True(meldung());
                 Assert.Single(liste.Items);
-                Assert.Single(DCModel.In.AlleTageBuchInfos);
+                Assert.Single(DCModel.In.AlleTagebuchInfos);
 
                 meldung = Hilfe.Beantworte(DialogResult.OK);
                 Oeffne(ha, "falsch");

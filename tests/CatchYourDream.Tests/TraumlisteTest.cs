@@ -102,7 +102,7 @@ namespace CatchYourDream.Tests
             Cursor.Position = new Point(10 + zeile, 10);
             Rectangle bereich = lv.Items[zeile].Bounds;
             Hilfe.Ereignis(lv, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, bereich.X + 5, bereich.Y + 2, 0));
-            return (ToolTip)typeof(Panel_Traumliste).GetField("tt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(liste);
+            return (ToolTip)typeof(Panel_Traumliste).GetField("vorschau", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(liste);
         }
 
         [Fact]
